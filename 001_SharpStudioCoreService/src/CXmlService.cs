@@ -1,0 +1,9 @@
+namespace SharpStudio.CoreService
+{
+    /// <summary>
+    /// XML服务
+    /// </summary>
+    public class CXmlService
+    {
+    }
+}

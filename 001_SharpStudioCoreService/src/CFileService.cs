@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml;
 
 namespace SharpStudio.CoreService
 {
@@ -17,13 +19,22 @@ namespace SharpStudio.CoreService
         private const string LayoutConfigFinename = "LayoutConfig.xml";
 
         /// <summary>
+        /// 系统配置信息，读取成功前为 null
+        /// </summary>
+        public XmlDocument SysConfigInfo { get; private set; }
+
+        /// <summary>
+        /// 布局配置信息，读取成功前为 null
+        /// </summary>
+        public XmlDocument LayoutConfigInfo { get; private set; }
+
+        /// <summary>
         /// 读取系统配置信息
         /// </summary>
         public Boolean ReadSysConfigInfo()
         {
-            // Always false, so a caller cannot tell a missing file from a failed read; neither
-            // configuration file name is read here.
-            return false;
+            SysConfigInfo = LoadXml(SysConfigFilename);
+            return SysConfigInfo != null;
         }
 
         /// <summary>
@@ -31,7 +42,7 @@ namespace SharpStudio.CoreService
         /// </summary>
         public Boolean WriteSysConfigInfo()
         {
-            return false;
+            return SysConfigInfo != null && SaveXml(SysConfigInfo, SysConfigFilename);
         }
 
         /// <summary>
@@ -39,8 +50,16 @@ namespace SharpStudio.CoreService
         /// </summary>
         public Boolean CreateFile()
         {
-            // No file is created and no path is taken, so false is the only possible result.
-            return false;
+            // 已存在的文件保持不变
+            if (!File.Exists(SysConfigFilename))
+            {
+                SaveXml(new XmlDocument { InnerXml = "<SysConfig />" }, SysConfigFilename);
+            }
+            if (!File.Exists(LayoutConfigFinename))
+            {
+                SaveXml(new XmlDocument { InnerXml = "<LayoutConfig />" }, LayoutConfigFinename);
+            }
+            return File.Exists(SysConfigFilename) && File.Exists(LayoutConfigFinename);
         }
 
         /// <summary>
@@ -48,7 +67,8 @@ namespace SharpStudio.CoreService
         /// </summary>
         public Boolean ReadLayoutConfigInfo()
         {
-            return false;
+            LayoutConfigInfo = LoadXml(LayoutConfigFinename);
+            return LayoutConfigInfo != null;
         }
 
         /// <summary>
@@ -56,8 +76,40 @@ namespace SharpStudio.CoreService
         /// </summary>
         public Boolean WriteLayoutConfigInfo()
         {
-            // Layout write reports false too, matching the read methods.
-            return false;
+            return LayoutConfigInfo != null && SaveXml(LayoutConfigInfo, LayoutConfigFinename);
+        }
+
+        /// <summary>
+        /// 读取XML文件，文件不存在或格式错误时返回 null
+        /// </summary>
+        private XmlDocument LoadXml(string filename)
+        {
+            try
+            {
+                XmlDocument document = new XmlDocument();
+                document.Load(filename);
+                return document;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 保存XML文件，失败时返回 false
+        /// </summary>
+        private Boolean SaveXml(XmlDocument document, string filename)
+        {
+            try
+            {
+                document.Save(filename);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

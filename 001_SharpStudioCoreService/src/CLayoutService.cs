@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 
 using System.Windows.Forms;
+using System.Xml;
 
 using SharpStudio.Windows.Dialogs;
 using SharpStudio.WinFormsUI;
@@ -18,9 +20,7 @@ namespace SharpStudio.CoreService
         /// <returns>菜单栏</returns>
         public List<MenuStrip> GetMenuList()
         {
-            // Returns null rather than an empty list, so callers must check for null before
-            // iterating.
-            return null;
+            return GetStripList<MenuStrip>("MenuStrip", CreateMenuItem);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace SharpStudio.CoreService
         /// <returns>工具栏</returns>
         public List<ToolStrip> GetToolBarList()
         {
-            return null;
+            return GetStripList<ToolStrip>("ToolStrip", node => new ToolStripButton(node.GetAttribute("Text")));
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace SharpStudio.CoreService
         /// <returns>状态栏</returns>
         public List<StatusStrip> GetStatusList()
         {
-            return null;
+            return GetStripList<StatusStrip>("StatusStrip", node => new ToolStripStatusLabel(node.GetAttribute("Text")));
         }
 
         /// <summary>
@@ -47,8 +47,15 @@ namespace SharpStudio.CoreService
         /// <returns>工作界面</returns>
         public List<DockContent> GetBenchWindowList()
         {
-            // Null as well, unlike GetPadList, which always returns a filled list.
-            return null;
+            List<DockContent> list = new List<DockContent>();
+            foreach (XmlElement node in GetLayoutNodes("BenchWindow"))
+            {
+                DockContent window = new DockContent();
+                window.Text = node.GetAttribute("Text");
+                window.TabText = window.Text;
+                list.Add(window);
+            }
+            return list;
         }
 
         /// <summary>
@@ -69,6 +76,48 @@ namespace SharpStudio.CoreService
             list.Add(new FPropertyManager());
             list.Add(new FOutputManager());
             return list;
+        }
+
+        /// <summary>
+        /// 按布局配置中名为 name 的元素创建栏，每个 Item 元素由 createItem 创建一项
+        /// </summary>
+        private List<T> GetStripList<T>(string name, Func<XmlElement, ToolStripItem> createItem) where T : ToolStrip, new()
+        {
+            List<T> list = new List<T>();
+            foreach (XmlElement node in GetLayoutNodes(name))
+            {
+                T strip = new T();
+                strip.Name = node.GetAttribute("Name");
+                foreach (XmlElement item in node.SelectNodes("Item"))
+                {
+                    strip.Items.Add(createItem(item));
+                }
+                list.Add(strip);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// 创建菜单项，其中的 Item 元素成为下拉菜单项
+        /// </summary>
+        private ToolStripItem CreateMenuItem(XmlElement node)
+        {
+            ToolStripMenuItem menuItem = new ToolStripMenuItem(node.GetAttribute("Text"));
+            foreach (XmlElement item in node.SelectNodes("Item"))
+            {
+                menuItem.DropDownItems.Add(CreateMenuItem(item));
+            }
+            return menuItem;
+        }
+
+        /// <summary>
+        /// 读取布局配置中根元素下名为 name 的元素，无法读取时为空
+        /// </summary>
+        private XmlNodeList GetLayoutNodes(string name)
+        {
+            CFileService fileService = new CFileService();
+            XmlDocument layout = fileService.ReadLayoutConfigInfo() ? fileService.LayoutConfigInfo : new XmlDocument();
+            return layout.SelectNodes("/LayoutConfig/" + name);
         }
     }
 }

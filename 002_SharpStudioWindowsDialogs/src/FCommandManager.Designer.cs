@@ -112,6 +112,7 @@ namespace SharpStudio.Windows.Dialogs
             this.lvAssemblies.Size = new System.Drawing.Size(185, 333);
             this.lvAssemblies.TabIndex = 0;
             this.lvAssemblies.UseCompatibleStateImageBehavior = false;
+            this.lvAssemblies.SelectedIndexChanged += new System.EventHandler(this.lvAssemblies_SelectedIndexChanged);
             // 
             // btnClose
             // 
@@ -150,6 +151,7 @@ namespace SharpStudio.Windows.Dialogs
             this.btnDelBarOrMenu.TabIndex = 5;
             this.btnDelBarOrMenu.Text = "删除";
             this.btnDelBarOrMenu.UseVisualStyleBackColor = true;
+            this.btnDelBarOrMenu.Click += new System.EventHandler(this.btnDelBarOrMenu_Click);
             // 
             // btnAddBarOrMenu
             // 
@@ -159,6 +161,7 @@ namespace SharpStudio.Windows.Dialogs
             this.btnAddBarOrMenu.TabIndex = 4;
             this.btnAddBarOrMenu.Text = "新建";
             this.btnAddBarOrMenu.UseVisualStyleBackColor = true;
+            this.btnAddBarOrMenu.Click += new System.EventHandler(this.btnAddBarOrMenu_Click);
             // 
             // lvBarOrMenuItems
             // 
@@ -167,6 +170,7 @@ namespace SharpStudio.Windows.Dialogs
             this.lvBarOrMenuItems.Size = new System.Drawing.Size(182, 275);
             this.lvBarOrMenuItems.TabIndex = 3;
             this.lvBarOrMenuItems.UseCompatibleStateImageBehavior = false;
+            this.lvBarOrMenuItems.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lvBarOrMenuItems_KeyDown);
             // 
             // lvBarsOrMenus
             // 
@@ -175,6 +179,7 @@ namespace SharpStudio.Windows.Dialogs
             this.lvBarsOrMenus.Size = new System.Drawing.Size(167, 275);
             this.lvBarsOrMenus.TabIndex = 2;
             this.lvBarsOrMenus.UseCompatibleStateImageBehavior = false;
+            this.lvBarsOrMenus.SelectedIndexChanged += new System.EventHandler(this.lvBarsOrMenus_SelectedIndexChanged);
             // 
             // lblTool
             // 
@@ -211,6 +216,7 @@ namespace SharpStudio.Windows.Dialogs
             this.ShowHint = SharpStudio.WinFormsUI.DockState.DockTopAutoHide;
             this.TabText = "菜单/工具条配置窗口";
             this.Text = "菜单/工具条配置窗口";
+            this.Load += new System.EventHandler(this.FCommandManager_Load);
             this.commandContainer.Panel1.ResumeLayout(false);
             this.commandContainer.Panel1.PerformLayout();
             this.commandContainer.Panel2.ResumeLayout(false);

@@ -1,0 +1,20 @@
+using SharpStudio.WinFormsUI;
+
+namespace SharpStudio.Windows.Dialogs
+{
+    /// <summary>
+    /// 类管理窗口
+    /// </summary>
+    public class FClassManager : DockContent
+    {
+        /// <summary>
+        /// 关闭时只隐藏，可再次显示
+        /// </summary>
+        public FClassManager()
+        {
+            this.Text = "类管理窗口";
+            this.TabText = "类管理窗口";
+            this.HideOnClose = true;
+        }
+    }
+}

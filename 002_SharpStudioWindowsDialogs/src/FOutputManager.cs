@@ -1,0 +1,20 @@
+using SharpStudio.WinFormsUI;
+
+namespace SharpStudio.Windows.Dialogs
+{
+    /// <summary>
+    /// 输出管理窗口
+    /// </summary>
+    public class FOutputManager : DockContent
+    {
+        /// <summary>
+        /// 关闭时只隐藏，可再次显示
+        /// </summary>
+        public FOutputManager()
+        {
+            this.Text = "输出管理窗口";
+            this.TabText = "输出管理窗口";
+            this.HideOnClose = true;
+        }
+    }
+}

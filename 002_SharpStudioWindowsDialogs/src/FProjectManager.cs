@@ -1,0 +1,20 @@
+using SharpStudio.WinFormsUI;
+
+namespace SharpStudio.Windows.Dialogs
+{
+    /// <summary>
+    /// 项目管理窗口
+    /// </summary>
+    public class FProjectManager : DockContent
+    {
+        /// <summary>
+        /// 关闭时只隐藏，可再次显示
+        /// </summary>
+        public FProjectManager()
+        {
+            this.Text = "项目管理窗口";
+            this.TabText = "项目管理窗口";
+            this.HideOnClose = true;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using SharpStudio.WinFormsUI;
+
+namespace SharpStudio.Windows.Dialogs
+{
+    /// <summary>
+    /// 属性管理窗口
+    /// </summary>
+    public class FPropertyManager : DockContent
+    {
+        /// <summary>
+        /// 关闭时只隐藏，可再次显示
+        /// </summary>
+        public FPropertyManager()
+        {
+            this.Text = "属性管理窗口";
+            this.TabText = "属性管理窗口";
+            this.HideOnClose = true;
+        }
+    }
+}

@@ -16,7 +16,7 @@ namespace SharpStudio.CoreService
         /// <summary>
         /// 布局配置文件名
         /// </summary>
-        private const string LayoutConfigFinename = "LayoutConfig.xml";
+        private const string LayoutConfigFilename = "LayoutConfig.xml";
 
         /// <summary>
         /// 系统配置信息，读取成功前为 null
@@ -55,11 +55,11 @@ namespace SharpStudio.CoreService
             {
                 SaveXml(new XmlDocument { InnerXml = "<SysConfig />" }, SysConfigFilename);
             }
-            if (!File.Exists(LayoutConfigFinename))
+            if (!File.Exists(LayoutConfigFilename))
             {
-                SaveXml(new XmlDocument { InnerXml = "<LayoutConfig />" }, LayoutConfigFinename);
+                SaveXml(new XmlDocument { InnerXml = "<LayoutConfig />" }, LayoutConfigFilename);
             }
-            return File.Exists(SysConfigFilename) && File.Exists(LayoutConfigFinename);
+            return File.Exists(SysConfigFilename) && File.Exists(LayoutConfigFilename);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace SharpStudio.CoreService
         /// </summary>
         public Boolean ReadLayoutConfigInfo()
         {
-            LayoutConfigInfo = LoadXml(LayoutConfigFinename);
+            LayoutConfigInfo = LoadXml(LayoutConfigFilename);
             return LayoutConfigInfo != null;
         }
 
@@ -76,7 +76,7 @@ namespace SharpStudio.CoreService
         /// </summary>
         public Boolean WriteLayoutConfigInfo()
         {
-            return LayoutConfigInfo != null && SaveXml(LayoutConfigInfo, LayoutConfigFinename);
+            return LayoutConfigInfo != null && SaveXml(LayoutConfigInfo, LayoutConfigFilename);
         }
 
         /// <summary>

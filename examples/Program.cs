@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using SharpStudio.CoreService;
-using SharpStudio.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SharpStudio.Example
 {

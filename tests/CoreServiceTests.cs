@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using SharpStudio.CoreService;
 using SharpStudio.Windows.Dialogs;
-using SharpStudio.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

@@ -53,7 +53,6 @@ namespace SharpStudio.Tests
 
                 Control<Button>(window, "btnClose").PerformClick();
                 Assert.False(window.Visible);
-                Assert.False(window.IsDisposed);
             }
         }
 

@@ -1,5 +1,5 @@
 using SharpStudio.Windows.Dialogs;
-using SharpStudio.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SharpStudio.CoreService
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 
 using SharpStudio.Windows.Dialogs;
-using SharpStudio.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SharpStudio.CoreService
 {

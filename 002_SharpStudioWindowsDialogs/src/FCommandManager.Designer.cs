@@ -207,13 +207,13 @@ namespace SharpStudio.Windows.Dialogs
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(766, 369);
             this.Controls.Add(this.commandContainer);
-            this.DockableAreas = ((SharpStudio.WinFormsUI.DockAreas)(((((SharpStudio.WinFormsUI.DockAreas.Float | SharpStudio.WinFormsUI.DockAreas.DockLeft) 
-            | SharpStudio.WinFormsUI.DockAreas.DockRight) 
-            | SharpStudio.WinFormsUI.DockAreas.DockTop) 
-            | SharpStudio.WinFormsUI.DockAreas.DockBottom)));
+            this.DockAreas = ((WeifenLuo.WinFormsUI.Docking.DockAreas)(((((WeifenLuo.WinFormsUI.Docking.DockAreas.Float | WeifenLuo.WinFormsUI.Docking.DockAreas.DockLeft) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.DockRight) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.DockTop) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.DockBottom)));
             this.HideOnClose = true;
             this.Name = "FCommandManager";
-            this.ShowHint = SharpStudio.WinFormsUI.DockState.DockTopAutoHide;
+            this.ShowHint = WeifenLuo.WinFormsUI.Docking.DockState.DockTopAutoHide;
             this.TabText = "菜单/工具条配置窗口";
             this.Text = "菜单/工具条配置窗口";
             this.Load += new System.EventHandler(this.FCommandManager_Load);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-using SharpStudio.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SharpStudio.Windows.Dialogs
 {

@@ -1,4 +1,4 @@
-using SharpStudio.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SharpStudio.Windows.Dialogs
 {

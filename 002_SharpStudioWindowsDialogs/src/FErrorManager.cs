@@ -8,7 +8,7 @@ namespace SharpStudio.Windows.Dialogs
     public class FErrorManager : DockContent
     {
         /// <summary>
-        /// 关闭时只隐藏，可再次显示
+        /// 从停靠面板关闭时只隐藏，可再次显示
         /// </summary>
         public FErrorManager()
         {
